@@ -1,7 +1,6 @@
 #nullable enable
 using System.Collections.Generic;
 using System.Windows;
-using Ac.Utils.CollectionsExtensions;
 using SysaTra.Mvvm.DynamicWpfApp;
 using SysaTra.UserManagment;
 

@@ -1,7 +1,5 @@
 using System.Windows;
 using System.Windows.Controls;
-using BeldaZa.CommonControls.DataFiltering.Operators.CollectionOperators;
-using BeldaZa.Repository.LoadFamilies;
 using Autodesk.Revit.DB;
 
 namespace BeldaZa.CommonControls.LoadFamilies

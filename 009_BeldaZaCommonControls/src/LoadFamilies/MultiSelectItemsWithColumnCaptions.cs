@@ -11,10 +11,9 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
     /// <summary>
     /// Starts as an empty list, so Items is not null unless a null list is assigned.
     /// </summary>
-    private List<MultiSelectItemModel<T>> _items = new();
+    private List<SelectItemModel<T>> _items = new();
     private string _selectColumnCaption;
     private string _selectWebColumnCaption;
-    public event PropertyChangedEventHandler PropertyChanged;
 
     /// <summary>
     /// Caption setters raise no change notification, so bound headers show only the value present
@@ -38,7 +37,7 @@ public class MultiSelectItemsWithColumnCaptions<T> : BindableBase
         set => _displayColumnCaption = value;
     }
 
-    public List<MultiSelectItemModel<T>> Items
+    public List<SelectItemModel<T>> Items
     {
         get => _items;
         set

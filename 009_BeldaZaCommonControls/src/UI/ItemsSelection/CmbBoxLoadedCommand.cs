@@ -1,5 +1,4 @@
 using System;
-using Autodesk.Revit.UI;
 using System.Windows.Controls;
 using System.Windows;
 using System.Windows.Input;

@@ -1,0 +1,6 @@
+namespace BeldaZa.HelpWindow.ToolTipModlessWindow;
+
+/// <summary>
+/// Created by the WPF preloader only to load this assembly.
+/// </summary>
+public class HelpItem;
