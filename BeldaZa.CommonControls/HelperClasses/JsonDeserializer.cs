@@ -17,8 +17,7 @@ namespace BeldaZa.CommonControls.HelperClasses
         {
             using (WebClient wc = new WebClient())
             {
-                byte[] downloadData = wc.DownloadData(url);
-                string rawData = Encoding.UTF8.GetString(downloadData);
+                string rawData = Encoding.UTF8.GetString(wc.DownloadData(url));
                 try
                 {
                     return JsonConvert.DeserializeObject<T>(rawData);
@@ -34,15 +33,11 @@ namespace BeldaZa.CommonControls.HelperClasses
         /// </summary>
         public static List<T> DeserializeJsonFromPathList(string path)
         {
-            string rawJson = File.ReadAllText(path);
-            List<T> data = JsonConvert.DeserializeObject<List<T>>(rawJson);
-            return data;
+            return JsonConvert.DeserializeObject<List<T>>(File.ReadAllText(path));
         }
         public static T DeserializeJsonFromPath(string path)
         {
-            string rawJson = File.ReadAllText(path);
-            T data = JsonConvert.DeserializeObject<T>(rawJson);
-            return data;
+            return JsonConvert.DeserializeObject<T>(File.ReadAllText(path));
         }
 
         /// <summary>

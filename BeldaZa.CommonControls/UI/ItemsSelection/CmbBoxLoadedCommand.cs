@@ -1,8 +1,6 @@
 using System;
 using System.Windows.Controls;
-using System.Windows;
 using System.Windows.Input;
-using System.Runtime;
 
 namespace BeldaZa.CommonControls.UI.ItemsSelection
 {
@@ -30,13 +28,12 @@ namespace BeldaZa.CommonControls.UI.ItemsSelection
 
         public void Execute(object? parameter)
         {
-            var combo = (parameter as System.Windows.Controls.ComboBox);
-            var combo_host = combo.DataContext as ICmbBoxRevit;
+            var comboHost = (parameter as ComboBox).DataContext as ICmbBoxRevit;
             // A DataContext implementing ICmbBoxRevit takes precedence over the view model passed
             // to the constructor.
-            if (combo_host != null )
+            if (comboHost != null)
             {
-                combo_host.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
+                comboHost.ComboBoxRevitVMDataContext.ComboRevitElements_Loaded(parameter);
             }
             else
             {
