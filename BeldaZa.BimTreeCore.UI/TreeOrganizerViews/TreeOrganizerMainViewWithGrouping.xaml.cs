@@ -38,8 +38,8 @@ namespace BeldaZa.BimTreeCore.UI.TreeOrganizerViews {
             vm.CloseView(true);
         }
 
-        public void CloseView(bool b) {
-            DialogResult = b;
+        public void CloseView(bool dialogResult) {
+            DialogResult = dialogResult;
             ((ViewModelBase)DataContext).Close -= CloseView;
             Close();
         }

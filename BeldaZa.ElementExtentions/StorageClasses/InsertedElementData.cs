@@ -13,11 +13,11 @@ namespace BeldaZa.ElementExtentions.StorageClasses
         }
         public InsertedElementDataItem AddItem(Element RelatedElement, Element InsertedElement)
         {
-            InsertedElementDataItem insertedElementData = new InsertedElementDataItem();
-            insertedElementData.RelatedElement = RelatedElement;
-            insertedElementData.InsertedElement = InsertedElement;
-            this.AddItem(insertedElementData);
-            return insertedElementData;
+            InsertedElementDataItem item = new InsertedElementDataItem();
+            item.RelatedElement = RelatedElement;
+            item.InsertedElement = InsertedElement;
+            this.AddItem(item);
+            return item;
         }
 
         public void AddItem(InsertedElementDataItem item)

@@ -10,9 +10,9 @@ namespace BeldaZa.Revit.Extentions.Common.Controls
         /// <summary>
         /// Orders rows by defaultIndex alone, ascending. A null row throws NullReferenceException.
         /// </summary>
-        public int Compare(ListViewFieldsOrderListClass index1, ListViewFieldsOrderListClass index2)
+        public int Compare(ListViewFieldsOrderListClass row1, ListViewFieldsOrderListClass row2)
         {
-            return index1.defaultIndex.CompareTo(index2.defaultIndex);
+            return row1.defaultIndex.CompareTo(row2.defaultIndex);
         }
     }
 
